@@ -19,6 +19,13 @@ public class FrmMainTests : IDisposable
     private const string Calc = "btnCalc_Click";
     private const string Reset = "BtnResetClick";
 
+    // Two pairs, Differences 50 and 20, then 10 and 30.
+    private static readonly string[][] FourPlayers =
+    {
+        new[] { null, "Ann", "0", null, "50" }, new[] { null, "Bob", "0", null, "20" },
+        new[] { null, "Cid", "0", null, "10" }, new[] { null, "Dee", "0", null, "30" }
+    };
+
     private frmMain form;
 
     public FrmMainTests()
@@ -216,8 +223,7 @@ public class FrmMainTests : IDisposable
     public void Calculate_OneOnOne_MarksTheHigherDifferenceOfEachPairRed()
     {
         Call(Vs);
-        Fill(new[] { null, "Ann", "0", null, "50" }, new[] { null, "Bob", "0", null, "20" },
-             new[] { null, "Cid", "0", null, "10" }, new[] { null, "Dee", "0", null, "30" });
+        Fill(FourPlayers);
 
         Call(Calc);
 
@@ -229,8 +235,7 @@ public class FrmMainTests : IDisposable
     public void Calculate_TwoOnTwo_AddsTeamScoresRoundAfterRound()
     {
         Call(Pairs);
-        Fill(new[] { null, "Ann", "0", null, "50" }, new[] { null, "Bob", "0", null, "20" },
-             new[] { null, "Cid", "0", null, "10" }, new[] { null, "Dee", "0", null, "30" });
+        Fill(FourPlayers);
 
         Call(Calc);
         Assert.Equal(new[] { "70", "", "40", "" }, Enumerable.Range(0, 4).Select(r => Cell(r, "TeamScore")).ToArray());
