@@ -186,6 +186,7 @@ namespace Pogo_ScoreKeeper
 
         protected override void OnResize(System.EventArgs e)
         {
+            base.OnResize(e);
             // Going to the system tray
             if (WindowState == FormWindowState.Minimized)
                 this.Hide();
@@ -205,7 +206,7 @@ namespace Pogo_ScoreKeeper
                 {
                     try
                     {
-                        numTest = Convert.ToDouble(dataGridView1.Rows[intTeamPos].Cells["ScoreStart"].Value);
+                        numTest = Convert.ToInt32(dataGridView1.Rows[intTeamPos].Cells["ScoreStart"].Value);
                     }
                     catch
                     {
@@ -215,7 +216,7 @@ namespace Pogo_ScoreKeeper
                     }
                     try
                     {
-                        numTest = Convert.ToDouble(dataGridView1.Rows[intTeamPos].Cells["ScoreEnd"].Value);
+                        numTest = Convert.ToInt32(dataGridView1.Rows[intTeamPos].Cells["ScoreEnd"].Value);
                     }
                     catch
                     {
@@ -232,7 +233,7 @@ namespace Pogo_ScoreKeeper
                         // Test them to make sure they are all numbers
                         try
                         {
-                            numTest = Convert.ToDouble(dataGridView1.Rows[intTeamPos].Cells["SecScore"].Value);
+                            numTest = Convert.ToInt32(dataGridView1.Rows[intTeamPos].Cells["SecScore"].Value);
                         }
                         catch
                         {
@@ -242,7 +243,7 @@ namespace Pogo_ScoreKeeper
                         }
                         try
                         {
-                            numTest = Convert.ToDouble(dataGridView1.Rows[intTeamPos].Cells["SecScoreEnd"].Value);
+                            numTest = Convert.ToInt32(dataGridView1.Rows[intTeamPos].Cells["SecScoreEnd"].Value);
                         }
                         catch
                         {
@@ -294,7 +295,7 @@ namespace Pogo_ScoreKeeper
                 {
                     try
                     {
-                        numTest = Convert.ToDouble(dataGridView1.Rows[intTeamPos2].Cells["ScoreStart"].Value);
+                        numTest = Convert.ToInt32(dataGridView1.Rows[intTeamPos2].Cells["ScoreStart"].Value);
                     }
                     catch
                     {
@@ -304,7 +305,7 @@ namespace Pogo_ScoreKeeper
                     }
                     try
                     {
-                        numTest = Convert.ToDouble(dataGridView1.Rows[intTeamPos2].Cells["ScoreEnd"].Value);
+                        numTest = Convert.ToInt32(dataGridView1.Rows[intTeamPos2].Cells["ScoreEnd"].Value);
                     }
                     catch
                     {
@@ -321,7 +322,7 @@ namespace Pogo_ScoreKeeper
                         // Test them to make sure they are all numbers
                         try
                         {
-                            numTest = Convert.ToDouble(dataGridView1.Rows[intTeamPos2].Cells["SecScore"].Value);
+                            numTest = Convert.ToInt32(dataGridView1.Rows[intTeamPos2].Cells["SecScore"].Value);
                         }
                         catch
                         {
@@ -331,7 +332,7 @@ namespace Pogo_ScoreKeeper
                         }
                         try
                         {
-                            numTest = Convert.ToDouble(dataGridView1.Rows[intTeamPos2].Cells["SecScoreEnd"].Value);
+                            numTest = Convert.ToInt32(dataGridView1.Rows[intTeamPos2].Cells["SecScoreEnd"].Value);
                         }
                         catch
                         {
@@ -388,7 +389,7 @@ namespace Pogo_ScoreKeeper
                 {
                     try
                     {
-                        numTest = Convert.ToDouble(dataGridView1.Rows[intTeamPos].Cells["ScoreStart"].Value);
+                        numTest = Convert.ToInt32(dataGridView1.Rows[intTeamPos].Cells["ScoreStart"].Value);
                     }
                     catch
                     {
@@ -398,7 +399,7 @@ namespace Pogo_ScoreKeeper
                     }
                     try
                     {
-                        numTest = Convert.ToDouble(dataGridView1.Rows[intTeamPos].Cells["ScoreEnd"].Value);
+                        numTest = Convert.ToInt32(dataGridView1.Rows[intTeamPos].Cells["ScoreEnd"].Value);
                     }
                     catch
                     {
@@ -415,7 +416,7 @@ namespace Pogo_ScoreKeeper
                         // Test them to make sure they are all numbers
                         try
                         {
-                            numTest = Convert.ToDouble(dataGridView1.Rows[intTeamPos].Cells["SecScore"].Value);
+                            numTest = Convert.ToInt32(dataGridView1.Rows[intTeamPos].Cells["SecScore"].Value);
                         }
                         catch
                         {
@@ -425,7 +426,7 @@ namespace Pogo_ScoreKeeper
                         }
                         try
                         {
-                            numTest = Convert.ToDouble(dataGridView1.Rows[intTeamPos].Cells["SecScoreEnd"].Value);
+                            numTest = Convert.ToInt32(dataGridView1.Rows[intTeamPos].Cells["SecScoreEnd"].Value);
                         }
                         catch
                         {
@@ -479,13 +480,13 @@ namespace Pogo_ScoreKeeper
                 db.WriteLine("<html><head><title>Tourney Export</title>");
                 db.WriteLine("<style>th, td {border-bottom:solid 1px brown;border-right:solid 1px brown;} table {font:normal 12px arial}</style></head><body>");
                 db.WriteLine("<table cellpadding=0 cellspacing=0 style='border:solid 1px brown'>");
-                db.Write("<tr bgcolor='#FF9933'><th align='center' width='50px'>Position</th><th align='center' width='50px'>Name</th><th align='center' width='50px'>Starting Score</th><th align='center' width='50px'>2nd Score</th><th align='center'width='50px'>Ending Score</th><th align='center'width='50px'>2nd Score End</th><th align='center'width='50px'>Difference</th><th align='center'width='50px'>Team Score</th><th align='center'");
+                db.Write("<tr bgcolor='#FF9933'><th align='center' width='50px'>Position</th><th align='center' width='50px'>Name</th><th align='center' width='50px'>Starting Score</th><th align='center' width='50px'>2nd Score</th><th align='center'width='50px'>Ending Score</th><th align='center'width='50px'>2nd Score End</th><th align='center'width='50px'>Difference</th><th align='center'width='50px'>Team Score</th></tr>");
                 int intAdd = 0;
                 db.Write("<br>");
 
                 while (intAdd < dataGridView1.RowCount)
                 {
-                    db.Write("<tr><td align='center'>&nbsp;" + dataGridView1.Rows[intAdd].Cells["Position"].Value + "</td><td align='center'>&nbsp;" + dataGridView1.Rows[intAdd].Cells["Name"].Value + "</td><td align='center'>&nbsp;" + dataGridView1.Rows[intAdd].Cells["ScoreStart"].Value + "</td><td>&nbsp;" + dataGridView1.Rows[intAdd].Cells["SecScore"].Value + "</td><td>&nbsp;" + dataGridView1.Rows[intAdd].Cells["ScoreEnd"].Value + "</td><td>&nbsp;" + dataGridView1.Rows[intAdd].Cells["SecScoreEnd"].Value + "</td><td width='50px'>&nbsp;" + dataGridView1.Rows[intAdd].Cells["Diff"].Value + "</td><td width='50px'>&nbsp;" + dataGridView1.Rows[intAdd].Cells["TeamScore"].Value + "</td>");
+                    db.Write("<tr><td align='center'>&nbsp;" + dataGridView1.Rows[intAdd].Cells["Position"].Value + "</td><td align='center'>&nbsp;" + dataGridView1.Rows[intAdd].Cells["Name"].Value + "</td><td align='center'>&nbsp;" + dataGridView1.Rows[intAdd].Cells["ScoreStart"].Value + "</td><td>&nbsp;" + dataGridView1.Rows[intAdd].Cells["SecScore"].Value + "</td><td>&nbsp;" + dataGridView1.Rows[intAdd].Cells["ScoreEnd"].Value + "</td><td>&nbsp;" + dataGridView1.Rows[intAdd].Cells["SecScoreEnd"].Value + "</td><td width='50px'>&nbsp;" + dataGridView1.Rows[intAdd].Cells["Diff"].Value + "</td><td width='50px'>&nbsp;" + dataGridView1.Rows[intAdd].Cells["TeamScore"].Value + "</td></tr>");
                     intAdd = intAdd + 1;
                 }
                 db.WriteLine("</table>");
